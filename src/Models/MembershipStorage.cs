@@ -5,6 +5,17 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Me__Appli__145C0A3F", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Applications), "aspnet_Membership", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Membership))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Me__UserI__15502E78", "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Users), "aspnet_Membership", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CollectStickers.Models.aspnet_Membership))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Pa__Appli__45F365D3", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Applications), "aspnet_Paths", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Paths))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Pe__PathI__4F7CD00D", "aspnet_Paths", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CollectStickers.Models.aspnet_Paths), "aspnet_PersonalizationPerUser", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_PersonalizationPerUser))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Pe__UserI__5070F446", "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CollectStickers.Models.aspnet_Users), "aspnet_PersonalizationPerUser", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_PersonalizationPerUser))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Pr__UserI__29572725", "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Users), "aspnet_Profile", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(CollectStickers.Models.aspnet_Profile))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Ro__Appli__32E0915F", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Applications), "aspnet_Roles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Roles))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "FK__aspnet_Us__Appli__0425A276", "aspnet_Applications", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(CollectStickers.Models.aspnet_Applications), "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Users))]
+[assembly: EdmRelationshipAttribute("collectstikersModel1", "aspnet_UsersInRoles", "aspnet_Roles", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Roles), "aspnet_Users", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(CollectStickers.Models.aspnet_Users))]
+
 namespace CollectStickers.Models
 {
     /// <summary>
