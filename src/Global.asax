@@ -1,0 +1,1 @@
+<%@ Application Inherits="CollectStickers.MvcApplication" Language="C#" %>
