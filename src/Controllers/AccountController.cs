@@ -111,6 +111,15 @@ namespace CollectStickers.Controllers
             return View();
         }
 
+        [Authorize(Users = "admin")]
+        public ActionResult Members()
+        {
+            using (var storage = new MembershipStorage())
+            {
+                return View(storage.GetAllUsers());
+            }
+        }
+
         #region Validation Methods
 
         private bool ValidateChangePassword(string currentPassword, string newPassword, string confirmPassword)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Security.Principal;
@@ -124,6 +125,25 @@ namespace CollectStickers.Tests
             Assert.Equal(stored, SystemSettings.CurrentUserId);
             Controller(null);
             Assert.Null(SystemSettings.CurrentUserId);
+        }
+        [Fact]
+        public void MembersShowsTheAdminTheUsersThatHaveProfiles()
+        {
+            Register("alice", "secret1");
+            Register("bob", "secret1");
+            Register("carol", "secret1");
+            using (var db = new MembershipStorage())
+            {
+                foreach (var user in db.aspnet_Users.Where(u => u.UserName != "carol").ToList())
+                    user.aspnet_Profile = aspnet_Profile.Createaspnet_Profile(user.UserId, "Phone:S:0:3:", "555", new byte[0], DateTime.Now);
+                db.SaveChanges();
+            }
+
+            var result = (ViewResult)Controller("admin").Members();
+
+            var users = Assert.IsAssignableFrom<IEnumerable<UserPresentation>>(result.ViewData.Model);
+            Assert.Equal(new[] { "alice", "bob" }, users.Select(u => u.UserName).OrderBy(n => n));
+            Assert.All(users, u => Assert.Equal("555", u.Phone));
         }
     }
 }
