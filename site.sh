@@ -5,7 +5,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 PACKAGES="mono-complete libmono-system-data-entity4.0-cil libmono-system-web-mvc3.0-cil mono-fastcgi-server4 nginx-light libsqlite3-0"
 
-install() {
+install_packages() {
   if ! dpkg -s $PACKAGES >/dev/null 2>&1; then
     apt-get update
     DEBIAN_FRONTEND=noninteractive apt-get install -y $PACKAGES
@@ -14,11 +14,11 @@ install() {
 
 case "${1:-}" in
   test)
-    install
+    install_packages
     dotnet test tests/CollectStickers.Tests
     ;;
   start)
-    install
+    install_packages
     dotnet build src
     mkdir -p src/App_Data
     PORT=${PORT:-8080}

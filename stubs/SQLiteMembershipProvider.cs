@@ -83,8 +83,8 @@ namespace CollectStickers.Stubs
             using (var connection = Open())
             {
                 string salt = NewSalt();
-                return Command(connection, "UPDATE aspnet_Membership SET Password = @p0, PasswordSalt = @p1 WHERE UserId = @p2",
-                    Hash(newPassword, salt), salt, (Guid)GetUser(username, false).ProviderUserKey).ExecuteNonQuery() == 1;
+                return Command(connection, "UPDATE aspnet_Membership SET Password = @p2, PasswordSalt = @p3 WHERE UserId IN (SELECT m.UserId" + FromUserByName + ")",
+                    ApplicationName.ToLowerInvariant(), username.ToLowerInvariant(), Hash(newPassword, salt), salt).ExecuteNonQuery() == 1;
             }
         }
 
