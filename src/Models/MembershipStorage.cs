@@ -359,6 +359,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (this._ApplicationId == value) return;
                 this.OnApplicationIdChanging(value);
                 this.ReportPropertyChanging("ApplicationId");
                 this._ApplicationId = StructuralObject.SetValidValue(value);

@@ -40,6 +40,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_UserId == value) return;
                 this.ReportPropertyChanging("UserId");
                 _UserId = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");

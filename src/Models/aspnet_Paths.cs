@@ -39,6 +39,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_PathId == value) return;
                 this.ReportPropertyChanging("PathId");
                 _PathId = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PathId");

@@ -53,6 +53,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_Id == value) return;
                 // The partial hook runs before the change tracker is told, so an exception thrown
                 // there leaves both _Id and the tracked state unchanged.
                 this.OnIdChanging(value);

@@ -58,6 +58,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_UserId == value) return;
                 // UserId is both the key and the foreign key to aspnet_Users. One profile row
                 // exists per user, and the key must not change once the entity is attached.
                 this.OnUserIdChanging(value);

@@ -53,6 +53,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_RoleId == value) return;
                 // RoleId is the entity key, and changing it on an attached entity throws.
                 this.OnRoleIdChanging(value);
                 this.ReportPropertyChanging("RoleId");

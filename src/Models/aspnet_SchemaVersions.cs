@@ -52,6 +52,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (value != null && value == _Feature) return;
                 // This is part of a composite key and must not change after the entity is
                 // attached.
                 this.OnFeatureChanging(value);
@@ -83,6 +84,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (value != null && value == _CompatibleSchemaVersion) return;
                 this.OnCompatibleSchemaVersionChanging(value);
                 this.ReportPropertyChanging("CompatibleSchemaVersion");
                 // This is a string, not a numeric version, so comparisons and ordering are by

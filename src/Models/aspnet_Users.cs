@@ -56,6 +56,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (_UserId == value) return;
                 // UserId is the key and also the target of the profile, personalization and
                 // membership foreign keys. It must not change once the entity is attached.
                 this.OnUserIdChanging(value);

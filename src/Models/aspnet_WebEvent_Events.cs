@@ -44,6 +44,7 @@ namespace CollectStickers.Models
             }
             set
             {
+                if (value != null && value == _EventId) return;
                 // Changing must be reported before the field is written and Changed after it, so
                 // change tracking sees the old value first. If SetValidValue throws, Changed is
                 // never raised and the field keeps its previous value.

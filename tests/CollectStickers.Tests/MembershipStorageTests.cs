@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using CollectStickers.Models;
 using Xunit;
@@ -40,6 +41,20 @@ namespace CollectStickers.Tests
                 var role = db.aspnet_Roles.Include("aspnet_Users").Single();
                 Assert.Equal("Alice", role.aspnet_Users.Single().UserName);
                 Assert.Single(db.aspnet_Applications.Include("aspnet_Users").Single().aspnet_Users);
+            }
+        }
+        [Fact]
+        public void AttachedEntitiesTakeTheirOwnKeyWithoutAChange()
+        {
+            using (var db = new MembershipStorage())
+            {
+                var user = aspnet_Users.Createaspnet_Users(Guid.NewGuid(), "Carl", "carl", false, DateTime.Now);
+                var perUser = aspnet_PersonalizationPerUser.Createaspnet_PersonalizationPerUser(Guid.NewGuid(), new byte[0], DateTime.Now);
+                db.AttachTo("aspnet_Users", user);
+                db.AttachTo("aspnet_PersonalizationPerUser", perUser);
+                user.UserId = user.UserId;
+                perUser.Id = perUser.Id;
+                Assert.Empty(db.ObjectStateManager.GetObjectStateEntries(EntityState.Modified));
             }
         }
         [Fact]
