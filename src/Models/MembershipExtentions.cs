@@ -112,7 +112,7 @@ namespace CollectStickers.Models
                 result = new UserPresentation();
                 if (profileProperties.ContainsKey("Phone")) result.Phone = profileProperties["Phone"];
                 if (profileProperties.ContainsKey("Icq")) result.Icq = profileProperties["Icq"];
-                if (profileProperties.ContainsKey("UserId")) result.Icq = profileProperties["UserId"];
+                if (profileProperties.ContainsKey("UserId")) result.UserId = profileProperties["UserId"];
             }
             return result;
         }

@@ -10,5 +10,6 @@ namespace CollectStickers.Models
         public bool IsActive { get; set; }
         public string Phone { get; set; }
         public string Icq { get; set; }
+        public string UserId { get; set; }
     }
 }
