@@ -21,17 +21,17 @@ namespace CollectStickers.Models
             // Include loads the profile and membership rows in the same query so the projection
             // can read them, and the two system account names are filtered out in the database
             // rather than in memory.
-            var query = from ape in context.aspnet_Users
+            var query = from user in context.aspnet_Users
                             .Include("aspnet_Profile").Include("aspnet_Membership")
-                         where ape.UserName != "root" && ape.UserName != "root2"
+                         where user.UserName != "root" && user.UserName != "root2"
                         select new 
                         {
-                            userName = ape.UserName,
-                            isActive = ape.aspnet_Membership.IsApproved,
-                            email = ape.aspnet_Membership.Email,
-                            userId = ape.UserId,
-                            profileProperties = ape.aspnet_Profile.PropertyNames,
-                            profileValues = ape.aspnet_Profile.PropertyValuesString,
+                            userName = user.UserName,
+                            isActive = user.aspnet_Membership.IsApproved,
+                            email = user.aspnet_Membership.Email,
+                            userId = user.UserId,
+                            profileProperties = user.aspnet_Profile.PropertyNames,
+                            profileValues = user.aspnet_Profile.PropertyValuesString,
                         };
 
             // ToList runs the query once, because the profile parsing below is plain C# that
@@ -39,21 +39,21 @@ namespace CollectStickers.Models
             var all=query.ToList();
 
             // select the users!
-            foreach (var ap in all)
+            foreach (var user in all)
             {
                 // Users with no profile row are left out of the result entirely rather than listed
                 // with blank contact details.
-                if (ap.profileProperties != null)
+                if (user.profileProperties != null)
                 {
 
-                    Dictionary<string, string> props = GetProfileProperties(ap.profileProperties.Split(':'),
-                             ap.profileValues);
+                    Dictionary<string, string> props = GetProfileProperties(user.profileProperties.Split(':'),
+                             user.profileValues);
                     UserPresentation u = GetUserPresentation(props);
                     if (u != null)
                     {
-                        u.IsActive = ap.isActive;
-                        u.UserName = ap.userName;
-                        u.Email = ap.email;
+                        u.IsActive = user.isActive;
+                        u.UserName = user.userName;
+                        u.Email = user.email;
                         result.Add(u);
                     }
                 }
@@ -79,15 +79,15 @@ namespace CollectStickers.Models
                 {
                     // Integer division drops an incomplete trailing group, so 9 entries give 2
                     // properties.
-                    for (int iterator = 0; iterator < names.Length / 4; ++iterator)
+                    for (int index = 0; index < names.Length / 4; ++index)
                     {
-                        string name = names[iterator * 4];
-                        int startIndex = int.Parse(names[iterator * 4 + 2], System.Globalization.CultureInfo.InvariantCulture);
-                        int length = int.Parse(names[iterator * 4 + 3], System.Globalization.CultureInfo.InvariantCulture);
+                        string name = names[index * 4];
+                        int startIndex = int.Parse(names[index * 4 + 2], System.Globalization.CultureInfo.InvariantCulture);
+                        int length = int.Parse(names[index * 4 + 3], System.Globalization.CultureInfo.InvariantCulture);
                         // For example, names "Phone:S:0:5:" over values "12345abc" give Phone =
                         // "12345". A slice that falls outside the values string is skipped rather
                         // than thrown.
-                        if (names[iterator * 4 + 1] == "S" && startIndex >= 0 && length > 0 && values.Length >= startIndex + length)
+                        if (names[index * 4 + 1] == "S" && startIndex >= 0 && length > 0 && values.Length >= startIndex + length)
                         {
                             result[name] = values.Substring(startIndex, length);
                         }
